@@ -29,7 +29,6 @@ namespace BrideNix
     /// stepping stays in the calling code.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label11_TabIndex {
 		get {
@@ -48,7 +47,6 @@ namespace BrideNix
     /// the neutral resources, and takes the first one that defines the key.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label11_Text {
 		get {
@@ -64,7 +62,6 @@ namespace BrideNix
     /// pairing Top, Middle or Bottom with Left, Center or Right.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.ContentAlignment label11_TextAlign {
 		get {
@@ -82,7 +79,6 @@ namespace BrideNix
     /// label, and label12_Size no longer fixes its bounds.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label12_AutoSize {
 		get {
@@ -98,7 +94,6 @@ namespace BrideNix
     /// would sit 12 pixels in from the left edge and 40 pixels down from the top.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label12_Location {
 		get {
@@ -111,7 +106,6 @@ namespace BrideNix
     /// Width and height for label12; they set its bounds only while label12_AutoSize is false.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label12_Size {
 		get {
@@ -125,7 +119,6 @@ namespace BrideNix
     /// the next focusable control after this index in tab order.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label12_TabIndex {
 		get {
@@ -139,7 +132,6 @@ namespace BrideNix
     /// mnemonic, and a doubled ampersand shows a single literal ampersand.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label12_Text {
 		get {
@@ -152,7 +144,6 @@ namespace BrideNix
     /// defaulting to false.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label13_AutoSize {
 		get {
@@ -166,7 +157,6 @@ namespace BrideNix
     /// corner.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label13_Location {
 		get {
@@ -180,7 +170,6 @@ namespace BrideNix
     /// throws InvalidCastException.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label13_Size {
 		get {
@@ -194,7 +183,6 @@ namespace BrideNix
     /// controls matters, not the absolute number.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label13_TabIndex {
 		get {
@@ -207,7 +195,6 @@ namespace BrideNix
     /// Caption of label13, returned exactly as stored, with no trimming or formatting applied.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label13_Text {
 		get {
@@ -220,7 +207,6 @@ namespace BrideNix
     /// caller reading it in a loop pays that cost every time.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label14_AutoSize {
 		get {
@@ -234,7 +220,6 @@ namespace BrideNix
     /// changing its X or Y does not move the label.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label14_Location {
 		get {
@@ -248,7 +233,6 @@ namespace BrideNix
     /// is assigned back to the control.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label14_Size {
 		get {
@@ -262,7 +246,6 @@ namespace BrideNix
     /// TabIndex when the value is assigned to a control.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label14_TabIndex {
 		get {
@@ -276,7 +259,6 @@ namespace BrideNix
     /// CurrentUICulture instead.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label14_Text {
 		get {
@@ -288,7 +270,6 @@ namespace BrideNix
     /// Auto-size flag of label15, the first label here that also has a font entry of its own.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label15_AutoSize {
 		get {
@@ -302,7 +283,6 @@ namespace BrideNix
     /// instead of throwing, unlike the value-type getters.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Font label15_Font {
 		get {
@@ -319,7 +299,6 @@ namespace BrideNix
     /// Location of label15, in pixels within its container's client area.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label15_Location {
 		get {
@@ -333,7 +312,6 @@ namespace BrideNix
     /// text is clipped at the bottom edge.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label15_Size {
 		get {
@@ -346,7 +324,6 @@ namespace BrideNix
     /// Tab index of label15, unboxed from a stored Int32.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label15_TabIndex {
 		get {
@@ -359,7 +336,6 @@ namespace BrideNix
     /// Caption of label15, drawn in label15_Font once the caller applies both to the control.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label15_Text {
 		get {
@@ -372,7 +348,6 @@ namespace BrideNix
     /// measures its own caption.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label16_AutoSize {
 		get {
@@ -386,7 +361,6 @@ namespace BrideNix
     /// heights, and points scale with screen DPI.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Font label16_Font {
 		get {
@@ -399,7 +373,6 @@ namespace BrideNix
     /// Position of label16, returned exactly as stored; this getter applies no DPI scaling.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label16_Location {
 		get {
@@ -412,7 +385,6 @@ namespace BrideNix
     /// Dimensions of label16 as one Size value, with Width first and Height second.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label16_Size {
 		get {
@@ -426,7 +398,6 @@ namespace BrideNix
     /// number as text, such as "7".
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label16_TabIndex {
 		get {
@@ -440,7 +411,6 @@ namespace BrideNix
     /// not the text "label16.Text".
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label16_Text {
 		get {
@@ -452,7 +422,6 @@ namespace BrideNix
     /// Auto-size flag of label17, which decides whether label17_Size is honoured at all.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label17_AutoSize {
 		get {
@@ -466,7 +435,6 @@ namespace BrideNix
     /// resourceCulture's chain defines none.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Font label17_Font {
 		get {
@@ -480,7 +448,6 @@ namespace BrideNix
     /// outside its container.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label17_Location {
 		get {
@@ -494,7 +461,6 @@ namespace BrideNix
     /// high.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label17_Size {
 		get {
@@ -508,7 +474,6 @@ namespace BrideNix
     /// resourceCulture.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label17_TabIndex {
 		get {
@@ -522,7 +487,6 @@ namespace BrideNix
     /// the label's size allows.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label17_Text {
 		get {
@@ -535,7 +499,6 @@ namespace BrideNix
     /// will not parse strings such as "True".
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label18_AutoSize {
 		get {
@@ -549,7 +512,6 @@ namespace BrideNix
     /// re-measures its text when a larger font is applied.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Font label18_Font {
 		get {
@@ -563,7 +525,6 @@ namespace BrideNix
     /// screen.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label18_Location {
 		get {
@@ -576,7 +537,6 @@ namespace BrideNix
     /// Size of label18 in pixels. It has effect only while label18_AutoSize is false.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label18_Size {
 		get {
@@ -590,7 +550,6 @@ namespace BrideNix
     /// reads can return two different indexes.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label18_TabIndex {
 		get {
@@ -604,7 +563,6 @@ namespace BrideNix
     /// it.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label18_Text {
 		get {
@@ -617,7 +575,6 @@ namespace BrideNix
     /// after label19.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label19_AutoSize {
 		get {
@@ -630,7 +587,6 @@ namespace BrideNix
     /// Location of label19, unboxed from the stored Point.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label19_Location {
 		get {
@@ -643,7 +599,6 @@ namespace BrideNix
     /// Size of label19; when AutoSize is true, the measured caption replaces it.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label19_Size {
 		get {
@@ -656,7 +611,6 @@ namespace BrideNix
     /// Tab index of label19; a null lookup result throws NullReferenceException during unboxing.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label19_TabIndex {
 		get {
@@ -669,7 +623,6 @@ namespace BrideNix
     /// Caption of label19 for the culture in resourceCulture.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label19_Text {
 		get {
@@ -682,7 +635,6 @@ namespace BrideNix
     /// character, and at the sixth character '1' comes before '2'.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label2_AutoSize {
 		get {
@@ -695,7 +647,6 @@ namespace BrideNix
     /// Location of label2, as stored for the selected culture or its nearest fallback.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label2_Location {
 		get {
@@ -708,7 +659,6 @@ namespace BrideNix
     /// Size of label2; any change has to be assigned back to the control as a whole Size.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label2_Size {
 		get {
@@ -722,7 +672,6 @@ namespace BrideNix
     /// widen to Int32.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label2_TabIndex {
 		get {
@@ -736,7 +685,6 @@ namespace BrideNix
     /// label.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label2_Text {
 		get {
@@ -748,7 +696,6 @@ namespace BrideNix
     /// Auto-size flag of label20, the first label of the twenties block in the key order.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label20_AutoSize {
 		get {
@@ -762,7 +709,6 @@ namespace BrideNix
     /// applying it should expect null.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Font label20_Font {
 		get {
@@ -775,7 +721,6 @@ namespace BrideNix
     /// Location of label20 in its container's client coordinates.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label20_Location {
 		get {
@@ -789,7 +734,6 @@ namespace BrideNix
     /// the caption.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label20_Size {
 		get {
@@ -802,7 +746,6 @@ namespace BrideNix
     /// Tab index of label20, taken straight from the resources with no adjustment.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label20_TabIndex {
 		get {
@@ -816,7 +759,6 @@ namespace BrideNix
     /// of at a later cast.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label20_Text {
 		get {
@@ -829,7 +771,6 @@ namespace BrideNix
     /// and label22.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label21_AutoSize {
 		get {
@@ -842,7 +783,6 @@ namespace BrideNix
     /// Location of label21, unboxed from a stored Point.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label21_Location {
 		get {
@@ -855,7 +795,6 @@ namespace BrideNix
     /// Size of label21, unboxed from a stored Size.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label21_Size {
 		get {
@@ -868,7 +807,6 @@ namespace BrideNix
     /// Tab index of label21; a missing entry throws during unboxing.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label21_TabIndex {
 		get {
@@ -881,7 +819,6 @@ namespace BrideNix
     /// Caption of label21 for the culture currently selected.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label21_Text {
 		get {
@@ -894,7 +831,6 @@ namespace BrideNix
     /// translated text takes.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label22_AutoSize {
 		get {
@@ -908,7 +844,6 @@ namespace BrideNix
     /// stays with whoever created it.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Font label22_Font {
 		get {
@@ -921,7 +856,6 @@ namespace BrideNix
     /// Location of label22, with X counted from the container's left edge and Y from its top edge.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label22_Location {
 		get {
@@ -935,7 +869,6 @@ namespace BrideNix
     /// measured from the caption.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label22_Size {
 		get {
@@ -948,7 +881,6 @@ namespace BrideNix
     /// Tab index of label22, unboxed from Int32 on every read.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label22_TabIndex {
 		get {
@@ -961,7 +893,6 @@ namespace BrideNix
     /// Caption of label22; null when no culture in the fallback chain has the entry.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label22_Text {
 		get {
@@ -973,7 +904,6 @@ namespace BrideNix
     /// Auto-size flag of label23.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label23_AutoSize {
 		get {
@@ -987,7 +917,6 @@ namespace BrideNix
     /// key gives null.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Font label23_Font {
 		get {
@@ -1001,7 +930,6 @@ namespace BrideNix
     /// returned copy.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label23_Location {
 		get {
@@ -1014,7 +942,6 @@ namespace BrideNix
     /// Size of label23 in pixels.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label23_Size {
 		get {
@@ -1027,7 +954,6 @@ namespace BrideNix
     /// Tab index of label23, compared only with its siblings in the same container.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label23_TabIndex {
 		get {
@@ -1040,7 +966,6 @@ namespace BrideNix
     /// Caption of label23, returned exactly as stored.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label23_Text {
 		get {
@@ -1052,7 +977,6 @@ namespace BrideNix
     /// Auto-size flag of label24, read from a boxed Boolean.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label24_AutoSize {
 		get {
@@ -1065,7 +989,6 @@ namespace BrideNix
     /// Font of label24; a bold or larger entry for one culture changes only that culture's layout.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Font label24_Font {
 		get {
@@ -1078,7 +1001,6 @@ namespace BrideNix
     /// Location of label24, returned as a copy of the stored Point.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label24_Location {
 		get {
@@ -1091,7 +1013,6 @@ namespace BrideNix
     /// Size of label24. Width and Height are Int32 values in pixels.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label24_Size {
 		get {
@@ -1104,7 +1025,6 @@ namespace BrideNix
     /// Tab index of label24; a null result throws NullReferenceException.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label24_TabIndex {
 		get {
@@ -1117,7 +1037,6 @@ namespace BrideNix
     /// Caption of label24 through GetString.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label24_Text {
 		get {
@@ -1130,7 +1049,6 @@ namespace BrideNix
     /// the exact label it belongs to.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label28_AutoSize {
 		get {
@@ -1143,7 +1061,6 @@ namespace BrideNix
     /// Font of label28, passed through as a reference, so null survives the cast.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Font label28_Font {
 		get {
@@ -1156,7 +1073,6 @@ namespace BrideNix
     /// Location of label28 in client coordinates of its container.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label28_Location {
 		get {
@@ -1169,7 +1085,6 @@ namespace BrideNix
     /// Size of label28, honoured only when auto-sizing is off.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label28_Size {
 		get {
@@ -1182,7 +1097,6 @@ namespace BrideNix
     /// Tab index of label28, unboxed from the stored Int32.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label28_TabIndex {
 		get {
@@ -1195,7 +1109,6 @@ namespace BrideNix
     /// Caption of label28 for resourceCulture or its fallbacks.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label28_Text {
 		get {
@@ -1208,7 +1121,6 @@ namespace BrideNix
     /// culture through these properties.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label29_AutoSize {
 		get {
@@ -1221,7 +1133,6 @@ namespace BrideNix
     /// Location of label29.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label29_Location {
 		get {
@@ -1234,7 +1145,6 @@ namespace BrideNix
     /// Size of label29; a stored (0, 0) with AutoSize off would leave nothing visible.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label29_Size {
 		get {
@@ -1247,7 +1157,6 @@ namespace BrideNix
     /// Tab index of label29.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label29_TabIndex {
 		get {
@@ -1260,7 +1169,6 @@ namespace BrideNix
     /// Caption of label29.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label29_Text {
 		get {
@@ -1273,7 +1181,6 @@ namespace BrideNix
     /// character of the key.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label3_AutoSize {
 		get {
@@ -1287,7 +1194,6 @@ namespace BrideNix
     /// first.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Font label3_Font {
 		get {
@@ -1300,7 +1206,6 @@ namespace BrideNix
     /// Location of label3, unboxed from a stored Point.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label3_Location {
 		get {
@@ -1313,7 +1218,6 @@ namespace BrideNix
     /// Size of label3; with a larger font and AutoSize off, too small a height clips the text.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label3_Size {
 		get {
@@ -1326,7 +1230,6 @@ namespace BrideNix
     /// Tab index of label3.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label3_TabIndex {
 		get {
@@ -1339,7 +1242,6 @@ namespace BrideNix
     /// Caption of label3, drawn in label3_Font when both are applied.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label3_Text {
 		get {
@@ -1351,7 +1253,6 @@ namespace BrideNix
     /// Auto-size flag of label30.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label30_AutoSize {
 		get {
@@ -1365,7 +1266,6 @@ namespace BrideNix
     /// static type.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Font label30_Font {
 		get {
@@ -1378,7 +1278,6 @@ namespace BrideNix
     /// Location of label30.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label30_Location {
 		get {
@@ -1391,7 +1290,6 @@ namespace BrideNix
     /// Size of label30.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label30_Size {
 		get {
@@ -1404,7 +1302,6 @@ namespace BrideNix
     /// Tab index of label30; among siblings, a lower index is visited first when tabbing.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label30_TabIndex {
 		get {
@@ -1417,7 +1314,6 @@ namespace BrideNix
     /// Caption of label30.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label30_Text {
 		get {
@@ -1429,7 +1325,6 @@ namespace BrideNix
     /// Auto-size flag of label31; a missing entry throws because bool cannot hold null.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label31_AutoSize {
 		get {
@@ -1442,7 +1337,6 @@ namespace BrideNix
     /// Location of label31 as a Point copy.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label31_Location {
 		get {
@@ -1455,7 +1349,6 @@ namespace BrideNix
     /// Size of label31 as a Size copy.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label31_Size {
 		get {
@@ -1468,7 +1361,6 @@ namespace BrideNix
     /// Tab index of label31.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label31_TabIndex {
 		get {
@@ -1481,7 +1373,6 @@ namespace BrideNix
     /// Caption of label31 in the selected culture.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label31_Text {
 		get {
@@ -1493,7 +1384,6 @@ namespace BrideNix
     /// Auto-size flag of label32.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label32_AutoSize {
 		get {
@@ -1506,7 +1396,6 @@ namespace BrideNix
     /// Font of label32; the entry chosen follows the same culture fallback as the text.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Font label32_Font {
 		get {
@@ -1519,7 +1408,6 @@ namespace BrideNix
     /// Location of label32.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label32_Location {
 		get {
@@ -1532,7 +1420,6 @@ namespace BrideNix
     /// Size of label32.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label32_Size {
 		get {
@@ -1545,7 +1432,6 @@ namespace BrideNix
     /// Tab index of label32.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label32_TabIndex {
 		get {
@@ -1558,7 +1444,6 @@ namespace BrideNix
     /// Caption of label32; GetString returns null for an absent key rather than throwing.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label32_Text {
 		get {
@@ -1570,7 +1455,6 @@ namespace BrideNix
     /// Auto-size flag of label33.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label33_AutoSize {
 		get {
@@ -1583,7 +1467,6 @@ namespace BrideNix
     /// Location of label33.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label33_Location {
 		get {
@@ -1596,7 +1479,6 @@ namespace BrideNix
     /// Size of label33.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label33_Size {
 		get {
@@ -1609,7 +1491,6 @@ namespace BrideNix
     /// Tab index of label33.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label33_TabIndex {
 		get {
@@ -1622,7 +1503,6 @@ namespace BrideNix
     /// Caption of label33.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label33_Text {
 		get {
@@ -1635,7 +1515,6 @@ namespace BrideNix
     /// is not switched by an auto-size entry from these resources.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]	
     public static global::System.Drawing.Point label34_Location {
 		// Same lookup and unboxing as the other Point getters; a null result throws
@@ -1650,7 +1529,6 @@ namespace BrideNix
     /// Size of label34, the only size setting read for this label through these properties.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label34_Size {
 		get {
@@ -1663,7 +1541,6 @@ namespace BrideNix
     /// Tab index of label34.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label34_TabIndex {
 		get {
@@ -1676,7 +1553,6 @@ namespace BrideNix
     /// Caption of label34.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label34_Text {
 		get {
@@ -1688,7 +1564,6 @@ namespace BrideNix
     /// Auto-size flag of label35.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label35_AutoSize {
 		get {
@@ -1701,7 +1576,6 @@ namespace BrideNix
     /// Location of label35.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label35_Location {
 		get {
@@ -1714,7 +1588,6 @@ namespace BrideNix
     /// Size of label35.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label35_Size {
 		get {
@@ -1727,7 +1600,6 @@ namespace BrideNix
     /// Tab index of label35.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label35_TabIndex {
 		get {
@@ -1740,7 +1612,6 @@ namespace BrideNix
     /// Caption of label35.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label35_Text {
 		get {
@@ -1753,7 +1624,6 @@ namespace BrideNix
     /// size.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label36_AutoSize {
 		get {
@@ -1766,7 +1636,6 @@ namespace BrideNix
     /// Font of label36, or null when the key is absent.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Font label36_Font {
 		get {
@@ -1779,7 +1648,6 @@ namespace BrideNix
     /// Location of label36.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label36_Location {
 		get {
@@ -1792,7 +1660,6 @@ namespace BrideNix
     /// Size of label36.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label36_Size {
 		get {
@@ -1805,7 +1672,6 @@ namespace BrideNix
     /// Tab index of label36.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label36_TabIndex {
 		get {
@@ -1818,7 +1684,6 @@ namespace BrideNix
     /// Caption of label36.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label36_Text {
 		get {
@@ -1830,7 +1695,6 @@ namespace BrideNix
     /// Auto-size flag of label37.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label37_AutoSize {
 		get {
@@ -1843,7 +1707,6 @@ namespace BrideNix
     /// Font of label37; a non-Font entry throws InvalidCastException.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Font label37_Font {
 		get {
@@ -1856,7 +1719,6 @@ namespace BrideNix
     /// Location of label37.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label37_Location {
 		get {
@@ -1869,7 +1731,6 @@ namespace BrideNix
     /// Size of label37.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label37_Size {
 		get {
@@ -1882,7 +1743,6 @@ namespace BrideNix
     /// Tab index of label37.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label37_TabIndex {
 		get {
@@ -1895,7 +1755,6 @@ namespace BrideNix
     /// Caption of label37.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label37_Text {
 		get {
@@ -1907,7 +1766,6 @@ namespace BrideNix
     /// Auto-size flag of label38.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label38_AutoSize {
 		get {
@@ -1920,7 +1778,6 @@ namespace BrideNix
     /// Location of label38.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label38_Location {
 		get {
@@ -1933,7 +1790,6 @@ namespace BrideNix
     /// Size of label38.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label38_Size {
 		get {
@@ -1946,7 +1802,6 @@ namespace BrideNix
     /// Tab index of label38.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label38_TabIndex {
 		get {
@@ -1959,7 +1814,6 @@ namespace BrideNix
     /// Caption of label38.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label38_Text {
 		get {
@@ -1971,7 +1825,6 @@ namespace BrideNix
     /// Location of label39. Like label34, it has only location, size, tab index and text getters.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label39_Location {
 		get {
@@ -1986,7 +1839,6 @@ namespace BrideNix
     /// Size of label39. A boxed SizeF would likewise throw instead of being rounded.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label39_Size {
 		get {
@@ -1999,7 +1851,6 @@ namespace BrideNix
     /// Tab index of label39.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label39_TabIndex {
 		get {
@@ -2012,7 +1863,6 @@ namespace BrideNix
     /// Caption of label39.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label39_Text {
 		get {
@@ -2024,7 +1874,6 @@ namespace BrideNix
     /// Auto-size flag of label4, which sorts after label39 and before label40 by string order.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label4_AutoSize {
 		get {
@@ -2037,7 +1886,6 @@ namespace BrideNix
     /// Location of label4.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label4_Location {
 		get {
@@ -2050,7 +1898,6 @@ namespace BrideNix
     /// Size of label4.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label4_Size {
 		get {
@@ -2063,7 +1910,6 @@ namespace BrideNix
     /// Tab index of label4.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label4_TabIndex {
 		get {
@@ -2076,7 +1922,6 @@ namespace BrideNix
     /// Caption of label4.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label4_Text {
 		get {
@@ -2088,7 +1933,6 @@ namespace BrideNix
     /// Location of label40, one of the labels with only geometry, tab index and text getters.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label40_Location {
 		get {
@@ -2101,7 +1945,6 @@ namespace BrideNix
     /// Size of label40.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label40_Size {
 		get {
@@ -2114,7 +1957,6 @@ namespace BrideNix
     /// Tab index of label40.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label40_TabIndex {
 		get {
@@ -2127,7 +1969,6 @@ namespace BrideNix
     /// Caption of label40.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label40_Text {
 		get {
@@ -2139,7 +1980,6 @@ namespace BrideNix
     /// Auto-size flag of label41.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label41_AutoSize {
 		get {
@@ -2152,7 +1992,6 @@ namespace BrideNix
     /// Font of label41; may be null, unlike the value-type settings beside it.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Font label41_Font {
 		get {
@@ -2165,7 +2004,6 @@ namespace BrideNix
     /// Location of label41.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label41_Location {
 		get {
@@ -2178,7 +2016,6 @@ namespace BrideNix
     /// Size of label41.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label41_Size {
 		get {
@@ -2191,7 +2028,6 @@ namespace BrideNix
     /// Tab index of label41.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label41_TabIndex {
 		get {
@@ -2204,7 +2040,6 @@ namespace BrideNix
     /// Caption of label41.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label41_Text {
 		get {
@@ -2216,7 +2051,6 @@ namespace BrideNix
     /// Auto-size flag of label42.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label42_AutoSize {
 		get {
@@ -2229,7 +2063,6 @@ namespace BrideNix
     /// Location of label42.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label42_Location {
 		get {
@@ -2242,7 +2075,6 @@ namespace BrideNix
     /// Size of label42.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label42_Size {
 		get {
@@ -2255,7 +2087,6 @@ namespace BrideNix
     /// Tab index of label42.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label42_TabIndex {
 		get {
@@ -2268,7 +2099,6 @@ namespace BrideNix
     /// Caption of label42.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label42_Text {
 		get {
@@ -2280,7 +2110,6 @@ namespace BrideNix
     /// Auto-size flag of label49; the keys jump from label42 to label49 here.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label49_AutoSize {
 		get {
@@ -2293,7 +2122,6 @@ namespace BrideNix
     /// Location of label49.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label49_Location {
 		get {
@@ -2306,7 +2134,6 @@ namespace BrideNix
     /// Size of label49.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label49_Size {
 		get {
@@ -2319,7 +2146,6 @@ namespace BrideNix
     /// Tab index of label49.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label49_TabIndex {
 		get {
@@ -2332,7 +2158,6 @@ namespace BrideNix
     /// Caption of label49.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label49_Text {
 		get {
@@ -2345,7 +2170,6 @@ namespace BrideNix
     /// character of the key.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label5_AutoSize {
 		get {
@@ -2358,7 +2182,6 @@ namespace BrideNix
     /// Font of label5; a null result means no culture in the chain stores a font for it.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Font label5_Font {
 		get {
@@ -2373,7 +2196,6 @@ namespace BrideNix
     /// Location of label5.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label5_Location {
 		get {
@@ -2386,7 +2208,6 @@ namespace BrideNix
     /// Size of label5.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label5_Size {
 		get {
@@ -2399,7 +2220,6 @@ namespace BrideNix
     /// Tab index of label5.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label5_TabIndex {
 		get {
@@ -2412,7 +2232,6 @@ namespace BrideNix
     /// Caption of label5.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label5_Text {
 		get {
@@ -2424,7 +2243,6 @@ namespace BrideNix
     /// Auto-size flag of label50.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label50_AutoSize {
 		get {
@@ -2437,7 +2255,6 @@ namespace BrideNix
     /// Location of label50.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label50_Location {
 		get {
@@ -2450,7 +2267,6 @@ namespace BrideNix
     /// Size of label50.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label50_Size {
 		get {
@@ -2463,7 +2279,6 @@ namespace BrideNix
     /// Tab index of label50.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label50_TabIndex {
 		get {
@@ -2476,7 +2291,6 @@ namespace BrideNix
     /// Caption of label50.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label50_Text {
 		get {
@@ -2488,7 +2302,6 @@ namespace BrideNix
     /// Auto-size flag of label51.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label51_AutoSize {
 		get {
@@ -2501,7 +2314,6 @@ namespace BrideNix
     /// Location of label51.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label51_Location {
 		get {
@@ -2514,7 +2326,6 @@ namespace BrideNix
     /// Size of label51.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label51_Size {
 		get {
@@ -2527,7 +2338,6 @@ namespace BrideNix
     /// Tab index of label51.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label51_TabIndex {
 		get {
@@ -2540,7 +2350,6 @@ namespace BrideNix
     /// Caption of label51.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label51_Text {
 		get {
@@ -2552,7 +2361,6 @@ namespace BrideNix
     /// Auto-size flag of label52.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static bool label52_AutoSize {
 		get {
@@ -2565,7 +2373,6 @@ namespace BrideNix
     /// Location of label52.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label52_Location {
 		get {
@@ -2578,7 +2385,6 @@ namespace BrideNix
     /// Size of label52.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Size label52_Size {
 		get {
@@ -2591,7 +2397,6 @@ namespace BrideNix
     /// Tab index of label52.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static int label52_TabIndex {
 		get {
@@ -2604,7 +2409,6 @@ namespace BrideNix
     /// Caption of label52; it returns null rather than throwing when the key is absent.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static string label52_Text {
 		get {
@@ -2617,7 +2421,6 @@ namespace BrideNix
     /// key.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
 	public static global::System.Drawing.Point label6_Location {
 		get {
@@ -2633,7 +2436,6 @@ namespace BrideNix
     /// are not read from these properties.
     /// </summary>
     [DebuggerNonUserCode()]
-	[global::System.Diagnostics.DebuggerStepThroughAttribute()]
 	[global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]	
     public static global::System.Drawing.Size label6_Size {
 		get {

@@ -1,8 +1,6 @@
 using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
-using Genie.Spinner;
-using Genie.Slider;
 using log4net;
 using log4net.Config;
 
