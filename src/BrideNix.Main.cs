@@ -189,6 +189,7 @@ namespace BrideNix
 				case devcomm.EHP_EV_ID_DEVICE_ID_ACQUIRED:
 					dc.setConnectedDeviceProperties();
 					dc.startAcqiringActualData();
+					showSliderValues();
 					progressBar.Value = 100;
 					if (eConnection != connection.MANUAL) {
 						showPanel(panels.PANEL_SETTINGS);
@@ -365,14 +366,18 @@ namespace BrideNix
 		/**
 		 * Opens a web page or file with the system's opener
 		 */
-		internal static void openUrl(string sUrl)
+		private void openUrl(string sUrl)
 		{
 			if (bIsInfoEnabled) log.Info("Open " + sUrl);
 			try {
 				Process.Start(sUrl);
 			} catch (Exception) {
 				// Mono refuses URLs in Process.Start
-				Process.Start("xdg-open", sUrl);
+				try {
+					Process.Start("xdg-open", sUrl);
+				} catch (Exception ex) {
+					showMessage("Could not open " + sUrl + ": " + ex.Message);
+				}
 			}
 		}
 

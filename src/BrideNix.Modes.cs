@@ -9,6 +9,21 @@ namespace BrideNix
 	/// </summary>
 	public partial class BrideNix : Form
 	{
+		/**
+		 * Shows the values of all mode sliders, outputs in the unit of the Metric setting
+		 */
+		private void showSliderValues()
+		{
+			label_ConstantFlow.Text = formatOutput(colorSlider_constant_flow.Value);
+			label_stream_function_High_Step.Text = formatOutput(colorSlider_StreamHigh.Value);
+			label_stream_function_Low_Step.Text = formatOutput(colorSlider_StreamLow.Value);
+			label_stream_function_High_Time.Text = colorSlider_TimeHigh.Value + " min";
+			label_stream_function_Low_Time.Text = colorSlider_TimeLow.Value + " min";
+			streamFunctionMouseUp(this, EventArgs.Empty);
+			manualModeChange(this, EventArgs.Empty);
+			showBioValues();
+		}
+
 		#region Optimal mode
 
 		private void btn_save_optimal_mode_Click(object sender, EventArgs e)

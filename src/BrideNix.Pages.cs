@@ -23,6 +23,9 @@ namespace BrideNix
 		{
 			cmbPortName.Items.Clear();
 			cmbPortName.Items.AddRange(dc.getAvailablePorts());
+			foreach (string sPort in cmbPortName.Items) {
+				if (portNumber(sPort) == (int)getSetting("ComPort", -1)) cmbPortName.SelectedItem = sPort;
+			}
 			int iLanguage = Array.IndexOf(LANGUAGES, getSetting("Language", "en"));
 			cmbSprache.SelectedIndex = Math.Max(iLanguage, 0);
 			SETUP_metric_us.Checked = isMetricUS();
@@ -36,31 +39,34 @@ namespace BrideNix
 		}
 
 		/**
+		 * The number at the end of a port name, -1 without one
+		 */
+		private static int portNumber(string sPort)
+		{
+			int i = sPort.Length;
+			while (i > 0 && char.IsDigit(sPort[i - 1])) i--;
+			return i < sPort.Length ? int.Parse(sPort.Substring(i)) : -1;
+		}
+
+		/**
 		 * Tests the chosen port: detaches and attaches to the number at the end of its name
 		 */
 		private void btn_testConnection_Click(object sender, EventArgs e)
 		{
-			string sPort = cmbPortName.Text;
-			int i = sPort.Length;
-			while (i > 0 && char.IsDigit(sPort[i - 1])) i--;
-			if (i == sPort.Length) {
+			int iPort = portNumber(cmbPortName.Text);
+			if (iPort < 0) {
 				showMessage("Please choose a COM port");
 				return;
 			}
 			dc.stopAcquireActualData();
 			dc.detachCommDriver();
-			connect(connection.MANUAL, int.Parse(sPort.Substring(i)));
+			connect(connection.MANUAL, iPort);
 		}
 
 		private void btnSETUP_saveSettings_Click(object sender, EventArgs e)
 		{
 			setSetting("Metric", SETUP_metric_us.Checked ? "US" : "SI");
-			label_ConstantFlow.Text = formatOutput(colorSlider_constant_flow.Value);
-			label_stream_function_High_Step.Text = formatOutput(colorSlider_StreamHigh.Value);
-			label_stream_function_Low_Step.Text = formatOutput(colorSlider_StreamLow.Value);
-			streamFunctionMouseUp(sender, e);
-			manualModeChange(sender, e);
-			showBioValues();
+			showSliderValues();
 			fillMyFilter();
 			showOutput();
 			showMessage("Units saved");
@@ -99,8 +105,7 @@ namespace BrideNix
 			tPumpContolLatestVersion.Text = versionInfo.getLatestControlVersion();
 			btnApplicationDownload.Enabled = isNewer(tApplicationLatestVersion.Text, sAppVersion);
 			btnPumpControlDownload.Enabled = isNewer(tPumpContolLatestVersion.Text, tPumpControlCurrentVersion.Text);
-			label11.Text = versionInfo.hasMessage() ? versionInfo.getMessage(Thread.CurrentThread.CurrentUICulture.Name) : "";
-			showMessage("Version information loaded");
+			showMessage(versionInfo.hasMessage() ? versionInfo.getMessage(Thread.CurrentThread.CurrentUICulture.Name) : "Version information loaded");
 		}
 
 		private static bool isNewer(string sLatest, string sCurrent)

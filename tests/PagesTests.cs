@@ -140,7 +140,7 @@ namespace BrideNix.Tests
             Assert.Equal("9.9", control("tPumpContolLatestVersion").Text);
             Assert.True(control("btnApplicationDownload").Enabled);
             Assert.True(control("btnPumpControlDownload").Enabled);
-            Assert.Equal("News", control("label11").Text);
+            Assert.Equal("News", control("display_statusbar_text").Text);
         }
 
         [Fact]
