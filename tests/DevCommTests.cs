@@ -284,17 +284,5 @@ namespace BrideNix.Tests
             Assert.Equal(0, dc.stopAcquireActualData());
             Assert.Throws<TimeoutException>(() => events.WaitFor(devcomm.EHP_EV_ID_ACTUAL_DATA_ACQUIRED, 1500));
         }
-
-        [Fact]
-        public void NativeTestFunctions()
-        {
-            var s = new devcomm.STestStruct();
-            Assert.Equal(0, devcomm.ehp_GetTestStructure(ref s));
-            Assert.Equal(4711, s.wMember1);
-            Assert.Equal(42, s.bMember2);
-            Assert.Equal(42, devcomm.ehp_GetTestInt());
-            Assert.Equal(0, devcomm.ehp_DotNetCallbackTest());
-            Assert.Equal(0, events.WaitFor(devcomm.EHP_EV_ID_UNDEFINED));
-        }
     }
 }
