@@ -14,7 +14,7 @@ namespace BrideNix
 		 */
 		private void showSliderValues()
 		{
-			label_ConstantFlow.Text = formatOutput(colorSlider_constant_flow.Value);
+			colorSlider_ConstantFlow_MouseUp(this, EventArgs.Empty);
 			label_stream_function_High_Step.Text = formatOutput(colorSlider_StreamHigh.Value);
 			label_stream_function_Low_Step.Text = formatOutput(colorSlider_StreamLow.Value);
 			label_stream_function_High_Time.Text = colorSlider_TimeHigh.Value + " min";
@@ -37,7 +37,7 @@ namespace BrideNix
 
 		private void colorSlider_ConstantFlow_Scroll(object sender, ScrollEventArgs e)
 		{
-			label_ConstantFlow.Text = formatOutput(colorSlider_constant_flow.Value);
+			colorSlider_ConstantFlow_MouseUp(sender, e);
 		}
 
 		private void colorSlider_ConstantFlow_MouseUp(object sender, EventArgs e)

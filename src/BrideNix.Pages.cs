@@ -28,8 +28,9 @@ namespace BrideNix
 			}
 			int iLanguage = Array.IndexOf(LANGUAGES, getSetting("Language", "en"));
 			cmbSprache.SelectedIndex = Math.Max(iLanguage, 0);
-			SETUP_metric_us.Checked = isMetricUS();
-			SETUP_metric_si.Checked = !isMetricUS();
+			bool bMetricUS = isMetricUS();
+			SETUP_metric_us.Checked = bMetricUS;
+			SETUP_metric_si.Checked = !bMetricUS;
 		}
 
 		private void btnSETUP_saveLocale_Click(object sender, EventArgs e)
