@@ -65,7 +65,9 @@ namespace BrideNix.Tests
         {
             Assert.Equal("Constant Flow", devcomm.getOpModeTranslation(devcomm.OP_CONSTANT_FLOW));
             Assert.Equal("Stream Function", devcomm.getOpModeTranslation("3"));
-            Assert.Equal("Not Connected", devcomm.getOpModeTranslation(devcomm.OP_OPTIMAL_MODE));
+            Assert.Equal("Optimal Mode", devcomm.getOpModeTranslation(devcomm.OP_OPTIMAL_MODE));
+            Assert.Equal("True Manual Function", devcomm.getOpModeTranslation(devcomm.OP_TRUE_MANUAL_FUNCTION));
+            Assert.Equal("Not Connected", devcomm.getOpModeTranslation(devcomm.OP_NOT_CONNECTED));
             Assert.Equal("", devcomm.getOpModeTranslation("abc"));
         }
     }

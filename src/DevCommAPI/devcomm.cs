@@ -783,10 +783,12 @@ namespace DevCommAPI
 
         public static string getOpModeTranslation(int p)
         {
-            // Only modes 1-4 have their own text. OP_OPTIMAL_MODE, OP_CALIBRATING,
-            // OP_TRUE_MANUAL_FUNCTION, OP_ERROR and any other value fall to "Not Connected".
+            // Modes 0-4 and 6 have their own text. OP_CALIBRATING, OP_ERROR and any other value
+            // fall to "Not Connected".
             switch (p)
             {
+                case OP_OPTIMAL_MODE:
+                    return "Optimal Mode";
                 case OP_MANUAL_MODE:
                     return "Manual Mode";
                 case OP_BIO_MODE:
@@ -795,6 +797,8 @@ namespace DevCommAPI
                     return "Constant Flow";
                 case OP_STREAM_FUNCTION:
                     return "Stream Function";
+                case OP_TRUE_MANUAL_FUNCTION:
+                    return "True Manual Function";
                 case OP_NOT_CONNECTED:
                 default:
                     return "Not Connected";
