@@ -707,7 +707,7 @@ namespace BrideNix {
 			this.colorSlider_manual_mode.Maximum = 15;
 			this.colorSlider_manual_mode.Minimum = 1;
 			this.colorSlider_manual_mode.Name = "colorSlider_manual_mode";
-			this.colorSlider_manual_mode.SmallChange = ((uint) (10u));
+			this.colorSlider_manual_mode.SmallChange = ((uint) (1u));
 			this.colorSlider_manual_mode.TabStop = false;
 			this.colorSlider_manual_mode.ThumbPenColor = System.Drawing.Color.Black;
 			this.colorSlider_manual_mode.ThumbRoundRectSize = new System.Drawing.Size(2, 2);

@@ -1140,12 +1140,11 @@ namespace BrideNix {
         }
         
         /// <summary>
-        ///   Gibt Monat und Jahr des aktuellen Datums in zwei Zeilen zurück.
+        ///   Sucht eine lokalisierte Zeichenfolge.
         /// </summary>
         public static string display_statusbar_text_Text {
             get {
-                return ((string.Format("{0:MM}", System.DateTime.Now) + "\r\n") 
-                            + string.Format("{0:yyyy}", System.DateTime.Now));
+                return ResourceManager.GetString("display_statusbar_text.Text", resourceCulture);
             }
         }
 

@@ -102,7 +102,7 @@ namespace BrideNix
         public String getMessage(String IsoLanguageCode)
         {
             if (IsoLanguageCode.Length > 2) { IsoLanguageCode = IsoLanguageCode.Substring(0, 2); }
-            navigator = messageContent;
+            navigator = messageContent.Clone();
             // The code is cut to two letters and uppercased, so "de-DE" looks for
             // content[@lang='DE']/text.
             expr = navigator.Compile("content[@lang='" + IsoLanguageCode.ToUpper() + "']/text");
@@ -112,10 +112,10 @@ namespace BrideNix
             }
             else
             {
-                // When no language matches, this moves messageContent itself to its first child
-                // and returns that node's text, not a copy.
-                messageContent.MoveToFirstChild();
-                return messageContent.Value;
+                // When no language matches, the copy is moved to the first child and that node's
+                // text is returned; messageContent stays on the message element.
+                navigator.MoveToFirstChild();
+                return navigator.Value;
             }
         }
 

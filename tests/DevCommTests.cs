@@ -67,7 +67,7 @@ namespace BrideNix.Tests
             dc.detachCommDriver();
             // The driver must not keep a pointer to this test's delegate.
             devcomm.ehp_RegisterNotifier(null);
-            foreach (string name in new[] { "EHP_DEVICE_TYPE", "EHP_PUMP_PORT", "EHP_AUTO_OFF" })
+            foreach (string name in new[] { "EHP_DEVICE_TYPE", "EHP_PUMP_PORT", "EHP_AUTO_OFF", "EHP_SERVICE_SINCE", "EHP_SERVICE_UNTIL" })
                 Environment.SetEnvironmentVariable(name, null);
         }
 
@@ -96,7 +96,7 @@ namespace BrideNix.Tests
             // COM_AUTO finds the pump wherever it is.
             Environment.SetEnvironmentVariable("EHP_PUMP_PORT", "3");
             connect(devcomm.COM_AUTO);
-            Assert.Equal(3, new devcomm().getUsedComPort());
+            Assert.Equal(3, dc.getUsedComPort());
         }
 
         [Fact]
@@ -154,6 +154,13 @@ namespace BrideNix.Tests
             connect();
             Assert.Equal(12000, dc.getAccumulatedOperatingTime());
             Assert.Equal(52, dc.getPollutionLevel());
+            dc.detachCommDriver();
+
+            // Just after a service, with no time until the next one.
+            Environment.SetEnvironmentVariable("EHP_SERVICE_SINCE", "30");
+            Environment.SetEnvironmentVariable("EHP_SERVICE_UNTIL", "0");
+            connect();
+            Assert.Equal(0, dc.getPollutionLevel());
         }
 
         [Fact]

@@ -303,8 +303,9 @@ namespace DevCommAPI
          */
         public int getUsedComPort()
         {
-            // A positive port is cached and then always returned without asking the DLL again.
-            // Zero or negative results are not kept, so the next call queries again.
+            // A positive port is cached and returned without asking the DLL again until
+            // detachCommDriver clears it. Zero or negative results are not kept, so the next call
+            // queries again.
             if (iUsedComPort <= 0) 
             {
                 iUsedComPort = getUsedComPortInternal();
@@ -384,6 +385,7 @@ namespace DevCommAPI
         {
             if (bIsDebugEnabled) log.Debug("---------detachCommDriver");
             int iRes = ehp_DetachCommDriver();
+            iUsedComPort = 0;
             if (iRes < 0)
             {
                 if (log.IsErrorEnabled) log.Error(ToString() + " Error closing COM communication(DetachCommDriver).");
@@ -761,7 +763,8 @@ namespace DevCommAPI
             }
             // Integer math throughout, and only the time since service is divided by 60. Example:
             // since 600, until 90 gives (10*100)/(10+90) = 10. A time since service under 60 gives
-            // 0.
+            // 0, and so does a sum of zero.
+            if ((iTimeSinceLastService / 60) + iTimeUntilNextService == 0) return 0;
             int iPollutionLevel = ((iTimeSinceLastService / 60) * 100) / ((iTimeSinceLastService / 60) + iTimeUntilNextService);
 
             return iPollutionLevel;
@@ -857,7 +860,7 @@ namespace DevCommAPI
 
         internal bool isConnected() {
             // Relies on the cached port from getUsedComPort. Once a port above zero has been seen,
-            // this stays true for the life of the instance.
+            // this stays true until detachCommDriver.
             return getUsedComPort() > 0;
         }
 
@@ -1015,11 +1018,12 @@ namespace DevCommAPI
 
         internal bool isCalibrating()
         {
-            // The DLL is queried twice. A first result of -1 counts as not calibrating. After
-            // that, 0 from the second call means false and any other value means true.
-            if (ehp_IsPumpCalibrating() != -1)
+            // The DLL is queried once. A result of -1 counts as not calibrating, 0 means false
+            // and any other value means true.
+            int iCalibrating = ehp_IsPumpCalibrating();
+            if (iCalibrating != -1)
             {
-                if (ehp_IsPumpCalibrating() == 0)
+                if (iCalibrating == 0)
                 {
                     return false;
                 }
@@ -1039,11 +1043,11 @@ namespace DevCommAPI
          */
         public bool isAutoOff()
         {
-            // Same pattern as isCalibrating: -1 from the first call means false. After that, only
-            // a 0 from the second call means false.
-            if (ehp_IsAutoOff() != -1)
+            // Same pattern as isCalibrating: -1 or 0 means false, any other value true.
+            int iAutoOff = ehp_IsAutoOff();
+            if (iAutoOff != -1)
             {
-                if (ehp_IsAutoOff() == 0)
+                if (iAutoOff == 0)
                 {
                     return false;
                 }

@@ -44,7 +44,7 @@ static ehp_notifier notifier;
 
 static int attached, have_thread, connected, id_known, acquiring;
 static uintptr_t run_id; /* a comm thread runs while run_id is the id it was started with */
-static int req_port, used_port, pump_port, dev_type, auto_off;
+static int req_port, used_port, pump_port, dev_type, auto_off, service_since, service_until;
 static int mode, flow_idx, freq, pulse[4], bio[3];
 static int64_t mode_since, calib_until, next_acq;
 static request queue[QUEUE_LEN];
@@ -110,6 +110,8 @@ static void reset_pump(void)
     dev_type = env_int("EHP_DEVICE_TYPE", 2076);
     pump_port = env_int("EHP_PUMP_PORT", 1);
     auto_off = env_int("EHP_AUTO_OFF", 0) == 1;
+    service_since = env_int("EHP_SERVICE_SINCE", 6000);
+    service_until = env_int("EHP_SERVICE_UNTIL", 90);
     mode = M_CONSTANT; mode_since = now_ms(); calib_until = 0;
     set_idx(7);
     pulse[0] = 60; pulse[1] = 60; pulse[2] = MAX_IDX; pulse[3] = 0;
@@ -312,8 +314,8 @@ int ehp_GetCurrentFrequency(void)
     CONNECTED_GET(mode == M_PULSE || mode == M_BIO ? freq_of(current_idx()) : freq);
 }
 int ehp_GetAccumulatedOperatingTime(void) { CONNECTED_GET(12000); }
-int ehp_GetTimeSinceLastService(void) { CONNECTED_GET(6000); }
-int ehp_GetTimeUntilNextService(void) { CONNECTED_GET(90); }
+int ehp_GetTimeSinceLastService(void) { CONNECTED_GET(service_since); }
+int ehp_GetTimeUntilNextService(void) { CONNECTED_GET(service_until); }
 int ehp_IsPumpCalibrating(void) { CONNECTED_GET(now_ms() < calib_until); }
 int ehp_IsAutoOff(void) { CONNECTED_GET(auto_off); }
 
