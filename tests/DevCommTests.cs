@@ -49,7 +49,7 @@ namespace BrideNix.Tests
     }
 
     /// <summary>
-    /// J21: devcomm as a library, driving the simulated pump of the ehpdevcomm stand-in.
+    /// devcomm as a library, driving the simulated pump of the ehpdevcomm stand-in.
     /// There is one pump per process, so these tests always detach.
     /// </summary>
     public class DevCommTests : IDisposable

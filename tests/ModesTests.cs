@@ -6,7 +6,7 @@ using Xunit;
 namespace BrideNix.Tests
 {
     /// <summary>
-    /// J5–J10: each mode saved from the settings page reaches the stand-in pump.
+    /// Each mode saved from the settings page reaches the stand-in pump.
     /// </summary>
     public class ModesTests : FormTest
     {

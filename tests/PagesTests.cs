@@ -11,7 +11,7 @@ using Xunit;
 namespace BrideNix.Tests
 {
     /// <summary>
-    /// J11–J13 setup, J14–J15 update and downloads, J16–J17 my filter and my aquarium.
+    /// The setup page, the update check and downloads, my filter and my aquarium.
     /// </summary>
     public class PagesTests : FormTest
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace BrideNix.Tests
 {
     /// <summary>
-    /// J22: VersionInfo reads versions, URLs and messages from a versions XML.
+    /// VersionInfo reads versions, URLs and messages from a versions XML.
     /// </summary>
     public class VersionInfoTests
     {

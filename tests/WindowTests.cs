@@ -8,7 +8,7 @@ using Xunit;
 namespace BrideNix.Tests
 {
     /// <summary>
-    /// J1 start, J2 connect, J3 live display, J4 navigation, J19 close, J20 resource getters.
+    /// Start, connection, live display, navigation, closing and the resource getters.
     /// </summary>
     public class WindowTests : FormTest
     {
