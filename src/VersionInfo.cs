@@ -180,8 +180,8 @@ namespace BrideNix
             XPathNavigator nav;
             XPathExpression expr;
             XPathNodeIterator iterator;
-            String resultVersion = "n/a";
-            String queryVersion = "";
+            String resultUrl = "n/a";
+            String queryUrl = "";
 
             if (doc != null)
             {
@@ -195,14 +195,14 @@ namespace BrideNix
             switch (type)
             {
                 case TYPE_APP:
-                    queryVersion = "/versions/entry[@type='app']/filename";
+                    queryUrl = "/versions/entry[@type='app']/filename";
                     break;
                 case TYPE_CONTROL:
-                    queryVersion = "/versions/entry[@type='control']/filename";
+                    queryUrl = "/versions/entry[@type='control']/filename";
                     break;
             }
 
-            expr = nav.Compile(queryVersion);
+            expr = nav.Compile(queryUrl);
             iterator = nav.Select(expr);
             try
             {
@@ -212,15 +212,15 @@ namespace BrideNix
                     XPathNavigator nav2 = iterator.Current.Clone();
                     // The file name is read from the first attribute of the filename element, not
                     // from its text.
-                    if (nav2.MoveToFirstAttribute()) { resultVersion = nav2.Value; }
-                    log.Debug("XPAth: " + resultVersion);
+                    if (nav2.MoveToFirstAttribute()) { resultUrl = nav2.Value; }
+                    log.Debug("XPAth: " + resultUrl);
                 }
             }
             catch (Exception e)
             {
                 log.Error(e.Message);
             }
-            return resultVersion.Trim();
+            return resultUrl.Trim();
         }   
    }    
 }

@@ -496,11 +496,11 @@ namespace DevCommAPI
         public int getCurrentOperationalMode()
         {
             if (bIsDebugEnabled) log.Debug("---------getCurrentOperationalMode");
-            int i = ehp_GetCurrentOperationalMode();
-            if (bIsDebugEnabled) log.Debug("CurrentOpMode: " + i);
+            int iOpMode = ehp_GetCurrentOperationalMode();
+            if (bIsDebugEnabled) log.Debug("CurrentOpMode: " + iOpMode);
             // Values above 60000 are only logged; the raw value is still returned to the caller.
-            if( i > 60000 ) if (log.IsErrorEnabled) log.Error("CurrentOpMode > 60000 -> ERROR" );
-            return i;
+            if( iOpMode > 60000 ) if (log.IsErrorEnabled) log.Error("CurrentOpMode > 60000 -> ERROR" );
+            return iOpMode;
         }
 
         /**
@@ -770,13 +770,13 @@ namespace DevCommAPI
             return iPollutionLevel;
         }
 
-        public static string getOpModeTranslation(string p)
+        public static string getOpModeTranslation(string sOpMode)
         {
             try
             {
                 // int.Parse uses the current culture. Null, empty or non-numeric text is caught
                 // and gives "", unlike unknown numbers, which give "Not Connected".
-                return getOpModeTranslation(int.Parse(p));  
+                return getOpModeTranslation(int.Parse(sOpMode));  
             }
             catch (Exception)
             {
@@ -784,11 +784,11 @@ namespace DevCommAPI
             }
         }
 
-        public static string getOpModeTranslation(int p)
+        public static string getOpModeTranslation(int iOpMode)
         {
             // Modes 0-4 and 6 have their own text. OP_CALIBRATING, OP_ERROR and any other value
             // fall to "Not Connected".
-            switch (p)
+            switch (iOpMode)
             {
                 case OP_OPTIMAL_MODE:
                     return "Optimal Mode";
@@ -847,9 +847,8 @@ namespace DevCommAPI
          */
         public int getMinFrequency()
         {
-            // OP_CONSTANT_FLOW is 1, so this reads the entry for flow rate step 1, the lowest step
-            // in the table.
-            return getFrequencyForFlowRate(OP_CONSTANT_FLOW);
+            // Step 1 is the lowest flow rate entry of the frequency table.
+            return getFrequencyForFlowRate(1);
         }
 
         #endregion
